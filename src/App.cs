@@ -1,4 +1,5 @@
 using System.Windows;
+using TypingMaster.utility;
 
 namespace TypingMaster
 {
@@ -17,6 +18,11 @@ namespace TypingMaster
             // Show splash screen at first
             Splash splash = new Splash();
             splash.Show();
+
+            // Load the Hindi key map, the database's connection string and the language settings
+            ExtensionMethods.LoadNativeLanguageCharacter();
+            Constant.ConnectionString = string.Format(Constant.ConnectionString, Cons.DB_FILE_NAME);
+            ExtensionMethods.LoadFormalConstant();
 
             // Start the stop watch for minimum display time
             System.Diagnostics.Stopwatch stopWatch = new System.Diagnostics.Stopwatch();

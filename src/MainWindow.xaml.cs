@@ -40,8 +40,8 @@ namespace TypingMaster
             _globalDatabase.ReadData();
 
             RunLinkText.Text = GlobalCons.MW_CLICK_HERE;
-            GlobalExtensionMethod.Height = this.ActualHeight;
-            GlobalExtensionMethod.Width = this.ActualWidth;
+            ExtensionMethods.Height = this.ActualHeight;
+            ExtensionMethods.Width = this.ActualWidth;
 
             // The update check runs only while GlobalVariable.IsLoad is false. It is set true at
             // the end, so later loads skip it.

@@ -17,6 +17,8 @@ namespace TypingMaster.utility
 
         public static readonly string CONTENT_URL = "https://typedata.example/Hindi_Typing_Master/LanguageContent.xml";
         public static readonly string LESSONS_DATA_URL = "https://typedata.example/Hindi_Typing_Master/LessonContent.xml";
+        public static readonly string SUPPORT_EMAIL = "support@typedata.example";
+        public static readonly string PURCHASE_URL = "https://typedata.example/buy";
 
 
         //Lesson Tab 1-10

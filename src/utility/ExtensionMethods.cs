@@ -299,6 +299,7 @@ namespace TypingMaster.utility
             FormalCons.TWO_LETTER_ISO_LANGUAGE_NAME = "hi";
             FormalCons.ConnectionString = Constant.ConnectionString;
             FormalCons.MaxLengthChar = Constant.GetMaxLengthChar();
+            FormalCons.CONTENT_URL = Cons.CONTENT_URL;
         }
     }
 }
