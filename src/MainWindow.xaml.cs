@@ -104,23 +104,20 @@ namespace TypingMaster
         //page navigator for about page
         private void About_Click(object sender, RoutedEventArgs e)
         {
-            MainWindow mainWindow = new MainWindow();
-            mainWindow.ClearFrame();
+            ClearFrame();
             _mainFrame.Navigate(new About());
         }
         //page navigator for help page
         private void Help_Click(object sender, RoutedEventArgs e)
         {
-            MainWindow mainWindow = new MainWindow();
-            mainWindow.ClearFrame();
+            ClearFrame();
             _mainFrame.Navigate(new Help());
         }
 
         //page navigator for report page
         private void BtnReport_Click(object sender, RoutedEventArgs e)
         {
-            MainWindow mainWindow = new MainWindow();
-            mainWindow.ClearFrame();
+            ClearFrame();
             _mainFrame.Navigate(new ReportIssue());
         }
 
@@ -143,8 +140,7 @@ namespace TypingMaster
 
         private void BtnSetting_Click(object sender, RoutedEventArgs e)
         {
-            MainWindow mainWindow = new MainWindow();
-            mainWindow.ClearFrame();
+            ClearFrame();
             _mainFrame.Navigate(new Setting());
         }
 

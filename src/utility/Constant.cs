@@ -17,8 +17,8 @@ namespace TypingMaster.utility
         /// and case must match exactly. Plain letter and digit keys take member _4, Shift takes _1
         /// and RightAlt takes _3; plain Oem keys take _3. A shifted entry exists only for the Shift
         /// on the opposite hand: "RightShift|A" and "LeftShift|H" are present, "LeftShift|A" is
-        /// not. Z has no entry, and V has no shifted entry. Tab and Capital map to an empty string,
-        /// which is distinct from a missing key.
+        /// not. Keys with no Hindi character, such as Z, "RightShift|V", Tab and Capital, map to an
+        /// empty string, which is distinct from a missing key.
         /// </summary>
         public static Dictionary<string, string> NextCharValue => new Dictionary<string, string>()
                                                                                         {
@@ -47,6 +47,7 @@ namespace TypingMaster.utility
                                                                                 { "W", Typing.Master.Core.W._4 },
                                                                                 { "X", Typing.Master.Core.X._4 },
                                                                                 { "Y", Typing.Master.Core.Y._4 },
+                                                                                { "Z", Typing.Master.Core.Z._4 },
                                                                                 { "RightShift|A", Typing.Master.Core.A._1 },
                                                                                 { "RightShift|B", Typing.Master.Core.B._1 },
                                                                                 { "RightShift|C", Typing.Master.Core.C._1 },
@@ -68,9 +69,11 @@ namespace TypingMaster.utility
                                                                                 { "RightShift|S", Typing.Master.Core.S._1 },
                                                                                 { "RightShift|T", Typing.Master.Core.T._1 },
                                                                                 { "LeftShift|U", Typing.Master.Core.U._1 },
+                                                                                { "RightShift|V", Typing.Master.Core.V._1 },
                                                                                 { "RightShift|W", Typing.Master.Core.W._1 },
                                                                                 { "RightShift|X", Typing.Master.Core.X._1 },
                                                                                 { "LeftShift|Y", Typing.Master.Core.Y._1 },
+                                                                                { "RightShift|Z", Typing.Master.Core.Z._1 },
                                                                                 { "OemOpenBrackets", Typing.Master.Core.OemOpenBrackets._3 },
                                                                                 { "LeftShift|OemOpenBrackets", Typing.Master.Core.OemOpenBrackets._1 },
                                                                                 { "LeftShift|Oem6", Typing.Master.Core.Oem6._1 },

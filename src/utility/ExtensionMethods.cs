@@ -44,7 +44,7 @@ namespace TypingMaster.utility
         /// </summary>
         public static Frame NavigateTo(DependencyObject currentThis)
         {
-            MainWindow mainWindow=new MainWindow();
+            MainWindow mainWindow=(MainWindow)Window.GetWindow(currentThis);
             mainWindow.ClearFrame();
 
             Frame frame = null;

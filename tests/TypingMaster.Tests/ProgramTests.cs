@@ -20,7 +20,9 @@ namespace TypingMaster.Tests
             Assert.Equal("ख", Constant.GetValueForKey("LeftShift|K"));
             Assert.Equal("१", Constant.GetValueForKey("RightAlt|D1"));
             Assert.Equal("", Constant.GetValueForKey("Tab"));
-            Assert.Null(Constant.GetValueForKey("Z"));
+            Assert.Equal("", Constant.GetValueForKey("Z"));
+            Assert.Equal("", Constant.GetValueForKey("RightShift|V"));
+            Assert.Null(Constant.GetValueForKey("LeftShift|A"));
             Assert.Equal(3, Constant.GetMaxLengthChar());
         }
 
