@@ -292,11 +292,11 @@ namespace TypingMaster.utility
         {
             FormalCons.replacer = Constant.replacer;
             FormalCons.NextCharValue = Constant.NextCharValue;
-            FormalCons.CULTURE = "hi-IN";
-            FormalCons.API_LANGUAGE = "Hindi";
-            FormalCons.LESSON_ACCESS_UPTO = 13;
-            FormalCons.ESSAY_LESSON_COUNT = 39;
-            FormalCons.TWO_LETTER_ISO_LANGUAGE_NAME = "hi";
+            FormalCons.CULTURE = Cons.CULTURE;
+            FormalCons.API_LANGUAGE = Cons.API_LANGUAGE;
+            FormalCons.LESSON_ACCESS_UPTO = Cons.LESSON_ACCESS_UPTO;
+            FormalCons.ESSAY_LESSON_COUNT = Cons.ESSAY_LESSON_COUNT;
+            FormalCons.TWO_LETTER_ISO_LANGUAGE_NAME = Cons.TWO_LETTER_ISO_LANGUAGE_NAME;
             FormalCons.ConnectionString = Constant.ConnectionString;
             FormalCons.MaxLengthChar = Constant.GetMaxLengthChar();
             FormalCons.CONTENT_URL = Cons.CONTENT_URL;
