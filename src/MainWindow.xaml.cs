@@ -20,16 +20,16 @@ namespace TypingMaster
         {
             // Each name is the GlobalCons.TAB_LESSON prefix plus its number, so lesson 10 appends
             // "10". Every new MainWindow assigns the same values again.
-            GlobalCons.TAB_LESSON1 = GlobalCons.TAB_LESSON + (1).ToString();
-            GlobalCons.TAB_LESSON2 = GlobalCons.TAB_LESSON + (2).ToString();
-            GlobalCons.TAB_LESSON3 = GlobalCons.TAB_LESSON + (3).ToString();
-            GlobalCons.TAB_LESSON4 = GlobalCons.TAB_LESSON + (4).ToString();
-            GlobalCons.TAB_LESSON5 = GlobalCons.TAB_LESSON + (5).ToString();
-            GlobalCons.TAB_LESSON6 = GlobalCons.TAB_LESSON + (6).ToString();
-            GlobalCons.TAB_LESSON7 = GlobalCons.TAB_LESSON + (7).ToString();
-            GlobalCons.TAB_LESSON8 = GlobalCons.TAB_LESSON + (8).ToString();
-            GlobalCons.TAB_LESSON9 = GlobalCons.TAB_LESSON + (9).ToString();
-            GlobalCons.TAB_LESSON10 = GlobalCons.TAB_LESSON + (10).ToString();
+            GlobalCons.TAB_LESSON1 = GlobalCons.TAB_LESSON + 1;
+            GlobalCons.TAB_LESSON2 = GlobalCons.TAB_LESSON + 2;
+            GlobalCons.TAB_LESSON3 = GlobalCons.TAB_LESSON + 3;
+            GlobalCons.TAB_LESSON4 = GlobalCons.TAB_LESSON + 4;
+            GlobalCons.TAB_LESSON5 = GlobalCons.TAB_LESSON + 5;
+            GlobalCons.TAB_LESSON6 = GlobalCons.TAB_LESSON + 6;
+            GlobalCons.TAB_LESSON7 = GlobalCons.TAB_LESSON + 7;
+            GlobalCons.TAB_LESSON8 = GlobalCons.TAB_LESSON + 8;
+            GlobalCons.TAB_LESSON9 = GlobalCons.TAB_LESSON + 9;
+            GlobalCons.TAB_LESSON10 = GlobalCons.TAB_LESSON + 10;
 
             InitializeComponent();
             BtnSetting.Visibility = Visibility.Visible;
